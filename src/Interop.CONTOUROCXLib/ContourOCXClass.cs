@@ -1119,5 +1119,9 @@ namespace CONTOUROCXLib
         [DispId(238)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Set3DLineSize(int LineSize);
+
+        public virtual extern event _DContourOCXEvents_AfterBPNeuTrainOneTimeEventHandler AfterBPNeuTrainOneTime;
+
+        public virtual extern event _DContourOCXEvents_TPSplineDistFunEventHandler TPSplineDistFun;
     }
 }
