@@ -226,7 +226,7 @@ namespace Stubs
         public void SetSelected(int LineIndex, int select) { }
         public void GetSstValueFromXY(float x, float y, ref float value)
         {
-            double largest = 0, sum = 0, weights = 0;
+            double largest = 0, sum = 0, weights = 0, plain = 0;
             foreach (double[] point in points)
             {
                 largest = Math.Max(largest, Distance(point, x, y));
@@ -245,8 +245,10 @@ namespace Stubs
                 double weight = customed != 0 ? result : 1;
                 sum += weight * point[2];
                 weights += weight;
+                plain += point[2];
             }
-            value = (float)(sum / weights);
+            // Where the handler weights every point 0, all weights are equal: the plain mean.
+            value = (float)(weights != 0 ? sum / weights : plain / points.Count);
         }
         public void GetPolygonPointXY(int polygonIndex, int PointIndex, ref float x, ref float y) { }
         public void DrawMaskedLines(int dc) { }

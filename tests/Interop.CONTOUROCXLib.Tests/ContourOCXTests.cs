@@ -74,12 +74,14 @@ namespace CONTOUROCXLib.Tests
                 result = 1 - relativeDistance;
                 customed = 1;
             };
-            float plain = 0, weighted = 0;
+            float plain = 0, weighted = 0, middle = 0;
             ocx.GetSstValueFromXY(2, 0, ref plain);
             ocx.InitialRandomTPSpline(10, 1, 0);
             ocx.GetSstValueFromXY(2, 0, ref weighted);
+            ocx.GetSstValueFromXY(5, 0, ref middle);
             Assert.Equal(20, plain);
             Assert.Equal(10, weighted);
+            Assert.Equal(20, middle);
         }
         
         [Fact]
