@@ -4,7 +4,7 @@ namespace CONTOUROCXLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("E05E857E-C200-4CD0-95F3-81FB87396467"), TypeLibType((short) 0x1010), InterfaceType((short) 2)]
+    [ComImport, Guid("E05E857E-C200-4CD0-95F3-81FB87396467"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DContourOCX
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1)]

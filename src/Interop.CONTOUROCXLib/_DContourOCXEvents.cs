@@ -4,8 +4,8 @@ namespace CONTOUROCXLib
 {
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("213D310F-5C63-4C7E-8D42-E072C57A395C")]
-	[global::System.Runtime.InteropServices.TypeLibType(4096)]
-	[global::System.Runtime.InteropServices.InterfaceType(2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DContourOCXEvents
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]
@@ -32,7 +32,7 @@ namespace CONTOUROCXLib
 namespace CONTOUROCXLib
 {
 	[global::System.Runtime.InteropServices.ComEventInterface(typeof(_DContourOCXEvents), typeof(_DContourOCXEvents_EventProvider))]
-	[global::System.Runtime.InteropServices.TypeLibType(16)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public interface _DContourOCXEvents_Event
 	{
